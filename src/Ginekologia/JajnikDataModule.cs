@@ -205,7 +205,7 @@ namespace Lormebex.Ginekologia
 
         public override void SetData(Control control)
         {
-            
+            base.SetData(control);
 
             if (control is Jajnik)
             {
