@@ -31,6 +31,7 @@ static class Program
             text.Dock = DockStyle.Fill;
             text.Text = module.Data.FillRender(new Render()).ToString().Replace("\n", Environment.NewLine);
             view.Controls.Add(text);
+            view.Shown += delegate { text.Select(0, 0); };
             view.Show(form);
         };
         form.Controls.Add(module.Control);

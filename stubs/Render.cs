@@ -15,6 +15,7 @@ namespace Lormebex.Printing
         private readonly Stack<int> margins = new Stack<int>();
         private Font font = DefaultFont;
         private int column;
+        private bool lineStart;
 
         public void Font(Font f)
         {
@@ -24,30 +25,40 @@ namespace Lormebex.Printing
         /// <summary>Writes the text; in the underline font '_' prints as a space.</summary>
         public void Write(string s)
         {
+            if (lineStart)
+            {
+                column = Margin();
+                text.Append(' ', column);
+                lineStart = false;
+            }
             if (font.Underline)
                 s = s.Replace('_', ' ');
             text.Append(s);
             column += s.Length;
         }
 
-        /// <summary>Starts a new line at the current margin.</summary>
+        /// <summary>Ends the line; the next one starts at the margin in force when it is written.</summary>
         public void NewLine()
         {
-            int margin = margins.Count > 0 ? margins.Peek() : 0;
-            text.Append('\n').Append(' ', margin);
-            column = margin;
+            text.Append('\n');
+            lineStart = true;
         }
 
         /// <summary>The following lines start at the current column.</summary>
         public void SetMargin()
         {
-            margins.Push(column);
+            margins.Push(lineStart ? Margin() : column);
         }
 
         public void ResetMargin()
         {
             if (margins.Count > 0)
                 margins.Pop();
+        }
+
+        private int Margin()
+        {
+            return margins.Count > 0 ? margins.Peek() : 0;
         }
 
         public override string ToString()
