@@ -292,10 +292,10 @@ namespace Lormebex.Ginekologia
                 {
                     render.Write("wielkość ");
                     render.Write(GetDouble(WIELKOSC_X_KEY).ToString(INV) + "\u00A0mm\u00A0x\u00A0");
-                    render.Write(GetDouble(WIELKOSC_Y_KEY).ToString(INV) + "\u00A0mm ");
+                    render.Write(GetDouble(WIELKOSC_Y_KEY).ToString(INV) + "\u00A0mm");
                     if (GetDouble(WIELKOSC_Z_KEY) > 0)
                     {
-                        render.Write(GetDouble(WIELKOSC_Z_KEY).ToString(INV) + "\u00A0x\u00A0mm, ");
+                        render.Write("\u00A0x\u00A0" + GetDouble(WIELKOSC_Z_KEY).ToString(INV) + "\u00A0mm, ");
                         render.Write("objętość " + GetString(OBJETOSC_KEY) + "\u00A0cm³");
                     }
                     render.NewLine();
@@ -324,9 +324,9 @@ namespace Lormebex.Ginekologia
                     {
                         render.Write("o wymiarach: ");
                         if (!EmptyVal(CIALKO_X_KEY))
-                            render.Write(GetDouble(CIALKO_X_KEY).ToString(INV) + "\u00A0mm ");
+                            render.Write(GetDouble(CIALKO_X_KEY).ToString(INV) + "\u00A0mm");
                         if (!EmptyVal(CIALKO_Y_KEY))
-                            render.Write(GetDouble(CIALKO_Y_KEY).ToString(INV) + "\u00A0x\u00A0mm");
+                            render.Write("\u00A0x\u00A0" + GetDouble(CIALKO_Y_KEY).ToString(INV) + "\u00A0mm");
                     }
                     render.NewLine();
                 }

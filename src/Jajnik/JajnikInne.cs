@@ -529,8 +529,8 @@ namespace Lormebex.Ginekologia
             //
             // SrednicaPanel
             //
-            SrednicaPanel.Controls.Add(HellmanCheckBox);
             SrednicaPanel.Controls.Add(HansmanCheckBox);
+            SrednicaPanel.Controls.Add(HellmanCheckBox);
             SrednicaPanel.Controls.Add(Hellman);
             SrednicaPanel.Controls.Add(Hansman);
             SrednicaPanel.Controls.Add(label8);

@@ -466,6 +466,7 @@ namespace Lormebex.Ginekologia
       this.PecherzCheck.Size = new System.Drawing.Size(128, 24);
       this.PecherzCheck.TabIndex = 11;
       this.PecherzCheck.Text = "Pęcherz moczowy";
+      this.PecherzCheck.CheckedChanged += new System.EventHandler(this.PecherzCheck_CheckedChanged);
       // 
       // Page6
       // 
