@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using Lormebex.Ginekologia;
 using Xunit;
 
@@ -11,7 +12,8 @@ namespace Ginekologia.Tests
         public void OpenShowsEveryPageWithDefaults()
         {
             Assert.Equal("Narząd rodny", module.ToString());
-            Assert.Equal(10, Pages.Controls.Count);
+            foreach (Control page in new Control[] { Pages.Page1, Pages.Page2, Pages.Page3, Pages.Page4, Pages.Page5, Pages.Page6, Pages.Page7, Pages.Page8, Pages.Page9, Pages.PageSuma })
+                Assert.True(Pages.Contains(page) && page.Visible, page.Name);
             Assert.True(Pages.Page4.checkBoxWidacPR.Checked);
             Assert.True(Pages.Page5.checkBoxLWUW.Checked);
             Assert.Equal(DateTime.Today, Pages.Page1.OstatniaMiesiaczka.Value.Date);

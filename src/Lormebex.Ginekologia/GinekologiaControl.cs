@@ -20,6 +20,7 @@ namespace Lormebex.Ginekologia
         public Page8 Page8;
         public Page9 Page9;
         public PageSuma PageSuma;
+        private System.Windows.Forms.Panel PagesPanel;
         private System.ComponentModel.Container components = null;
 
         public GinekologiaControl()
@@ -59,7 +60,26 @@ namespace Lormebex.Ginekologia
             this.Page8 = new Lormebex.Ginekologia.Page8();
             this.Page9 = new Lormebex.Ginekologia.Page9();
             this.PageSuma = new Lormebex.Ginekologia.PageSuma();
+            this.PagesPanel = new System.Windows.Forms.Panel();
+            this.PagesPanel.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // PagesPanel
+            // 
+            this.PagesPanel.AutoScroll = true;
+            this.PagesPanel.Controls.Add(this.PageSuma);
+            this.PagesPanel.Controls.Add(this.Page6);
+            this.PagesPanel.Controls.Add(this.Page8);
+            this.PagesPanel.Controls.Add(this.Page5);
+            this.PagesPanel.Controls.Add(this.Page7);
+            this.PagesPanel.Controls.Add(this.Page4);
+            this.PagesPanel.Controls.Add(this.Page9);
+            this.PagesPanel.Controls.Add(this.Page3);
+            this.PagesPanel.Controls.Add(this.Page2);
+            this.PagesPanel.Controls.Add(this.Page1);
+            this.PagesPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PagesPanel.Name = "PagesPanel";
+            this.PagesPanel.TabIndex = 0;
             // 
             // Page1
             // 
@@ -123,19 +143,10 @@ namespace Lormebex.Ginekologia
             // 
             // GinekologiaControl
             // 
-            this.AutoScroll = true;
-            this.Controls.Add(this.PageSuma);
-            this.Controls.Add(this.Page6);
-            this.Controls.Add(this.Page8);
-            this.Controls.Add(this.Page5);
-            this.Controls.Add(this.Page7);
-            this.Controls.Add(this.Page4);
-            this.Controls.Add(this.Page9);
-            this.Controls.Add(this.Page3);
-            this.Controls.Add(this.Page2);
-            this.Controls.Add(this.Page1);
+            this.Controls.Add(this.PagesPanel);
             this.Name = "GinekologiaControl";
             this.Size = new System.Drawing.Size(776, 560);
+            this.PagesPanel.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
