@@ -17,19 +17,20 @@ namespace Lormebex.Common
             get
             {
                 double d;
-                return TryParse(out d) ? d : 0;
+                return TryParse(Text, out d) ? d : 0;
             }
         }
 
-        private bool TryParse(out double d)
+        /// <summary>Reads a number as typed: invariant, ',' read as '.'.</summary>
+        internal static bool TryParse(string text, out double d)
         {
-            return double.TryParse(Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out d);
+            return double.TryParse(text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out d);
         }
 
         protected override void OnTextChanged(System.EventArgs e)
         {
             double d;
-            BackColor = Text.Trim().Length == 0 || TryParse(out d) ? DefaultBgColor : InvalidValueColor;
+            BackColor = Text.Trim().Length == 0 || TryParse(Text, out d) ? DefaultBgColor : InvalidValueColor;
             base.OnTextChanged(e);
         }
     }

@@ -8,7 +8,6 @@
 //   CRL Jeanty:   days  = 40.9041 + 3.21585 * sqrt(CRL) + 0.348956 CRL
 // Measurements outside 2–60 mm (GS) or 2–121 mm (CRL) have no age.
 using System;
-using System.Globalization;
 
 namespace Lormebex
 {
@@ -22,7 +21,7 @@ namespace Lormebex
         public static string Przelicz(string text, Czynnik czynnik, Autor autor)
         {
             double mm;
-            if (!double.TryParse(text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out mm))
+            if (!Common.NumericTextBox.TryParse(text, out mm))
                 return "";
             if (mm < 2 || mm > (czynnik == Czynnik.CRL ? 121 : 60))
                 return "";
