@@ -244,6 +244,7 @@ namespace Ginekologia.Tests
             Pages.Page5.JajnikLewy.GuzRadio.Checked = true;
             Pages.Page6.InneRadio.Checked = true;
             Pages.Page6.Inne.Text = "zrosty";
+            Pages.Page6.PecherzCheck.Checked = true;
             Pages.PageSuma.Wnioski.Text = "bez zmian";
             module.GetData();
 
@@ -262,6 +263,8 @@ namespace Ginekologia.Tests
             Assert.True(again.Page5.JajnikLewy.GuzRadio.Checked);
             Assert.True(again.Page6.InneRadio.Checked);
             Assert.Equal("zrosty", again.Page6.Inne.Text);
+            Assert.True(again.Page6.PecherzCheck.Checked);
+            Assert.True(again.Page6.PecherzGroup.Enabled);
             Assert.Equal("bez zmian", again.PageSuma.Wnioski.Text);
             reopened.Dispose(true);
         }

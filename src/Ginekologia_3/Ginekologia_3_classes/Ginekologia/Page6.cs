@@ -319,7 +319,7 @@ namespace Lormebex.Ginekologia
       this.PecherzGroup.Controls.Add(this.radioButton1);
       this.PecherzGroup.Controls.Add(this.radioButton2);
       this.PecherzGroup.Controls.Add(this.label2);
-      this.PecherzGroup.Enabled = false;
+      this.PecherzGroup.Enabled = true;
       this.PecherzGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
       this.PecherzGroup.Location = new System.Drawing.Point(0, 176);
       this.PecherzGroup.Name = "PecherzGroup";
