@@ -505,22 +505,22 @@ namespace Lormebex.Ginekologia
             this[MIESNIAK_KEY] = new DataList(typeof (MiesniakDataModule));
             this[MIESNIAK_NAJWIEKSZY_KEY] = false;
             this[MIESNIAK_WYMIAR_KEY] = 1;
-            this[MIESNIAK_SREDNICA_KEY] = (double) 0;
-            this[MIESNIAK_WYMIAR_X_KEY] = (double) 0;
-            this[MIESNIAK_WYMIAR_Y_KEY] = (double) 0;
+            this[MIESNIAK_SREDNICA_KEY] = 0.0;
+            this[MIESNIAK_WYMIAR_X_KEY] = 0.0;
+            this[MIESNIAK_WYMIAR_Y_KEY] = 0.0;
             this[MIESNIAK_LOKALIZACJA_KEY] = "";
             this[INNA_BUDOWA_KEY] = "";
-            this[DLUGOSC_TRZON_KEY] = (double) 0;
-            this[AP_TRZON_KEY] = (double) 0;
-            this[SZEROKOSC_TRZON_KEY] = (double) 0;
-            this[DLUGOSC_TRZON_KEY2] = (double) 0;
-            this[AP_TRZON_KEY2] = (double) 0;
-            this[SZEROKOSC_TRZON_KEY2] = (double) 0;
+            this[DLUGOSC_TRZON_KEY] = 0.0;
+            this[AP_TRZON_KEY] = 0.0;
+            this[SZEROKOSC_TRZON_KEY] = 0.0;
+            this[DLUGOSC_TRZON_KEY2] = 0.0;
+            this[AP_TRZON_KEY2] = 0.0;
+            this[SZEROKOSC_TRZON_KEY2] = 0.0;
             this[MACICA_USUNIETA_KEY] = false;
             this[STAN_PO_USUNIECIU_KEY] = "";
             this[ZMIANA_SZYJKI_OB_KEY] = false;
             this[ZMIANA_SZYJKI_KEY] = new DataList(typeof (ZmianaSzyjkiDataModule));
-            this[GRUBISC_ENDOMETRIUM_KEY] = (double) 0;
+            this[GRUBISC_ENDOMETRIUM_KEY] = 0.0;
             this[ECHO_SRODKOWE_KEY] = false;
             this[ECHOSTRUKTURA_KEY] = 1;
             this[INNA_ECHOSTRUKTURA_KEY] = "";
@@ -529,7 +529,7 @@ namespace Lormebex.Ginekologia
             this[WKLADKA_NIE_KEY] = "";
             this[GRANICE_KEY] = 1;
             this[PLYN_KEY] = 1;
-            this[PLYN_SZEROKOSC_KEY] = (double) 0;
+            this[PLYN_SZEROKOSC_KEY] = 0.0;
             this[INNE_SZYJKA_KEY] = "";
             
             var jajnikPrawy = new JajnikDataModule();
@@ -543,7 +543,7 @@ namespace Lormebex.Ginekologia
             this[JAJNIK_LEWY_UW_KEY] = true;
             this[JAJNIK_PRAWY_UW_KEY] = true;
             this[DOUGLAS_KEY] = 1;
-            this[PLYN_DOUGLAS_SZER_KEY] = (double) 0;
+            this[PLYN_DOUGLAS_SZER_KEY] = 0.0;
             this[JAJNIK_DOUGLAS_KEY] = 1;
             this[INNE_DOUGLAS_KEY] = "";
             this[KOMENTARZ_KEY] = "";
@@ -571,14 +571,14 @@ namespace Lormebex.Ginekologia
             this[OBJETOSC_KEY2] = "";
             this[TOTALNE_KEY] = 1;
             this[WYMIARY_OB_KEY] = false;
-            this[WYM_X_KEY] = (double) 0;
-            this[WYM_Y_KEY] = (double) 0;
-            this[WYM_Z_KEY] = (double) 0;
+            this[WYM_X_KEY] = 0.0;
+            this[WYM_Y_KEY] = 0.0;
+            this[WYM_Z_KEY] = 0.0;
             this[SLUZ_OB_KEY] = false;
             this[POLIP_OB_KEY] = false;
             this[SZYJKA_PODW] = false;
-            this[POLIP_X_KEY] = (double) 0;
-            this[POLIP_Y_KEY] = (double) 0;
+            this[POLIP_X_KEY] = 0.0;
+            this[POLIP_Y_KEY] = 0.0;
             this[ZMIANY_W_JAMIE_OB_KEY] = false;
             this[POSTABORT] = false;
             this[POSTPORT] = false;
@@ -656,9 +656,9 @@ namespace Lormebex.Ginekologia
                 }
                 else
                 {
-                    this[DLUGOSC_TRZON_KEY2] = (double) 0;
-                    this[AP_TRZON_KEY2] = (double) 0;
-                    this[SZEROKOSC_TRZON_KEY2] = (double) 0;
+                    this[DLUGOSC_TRZON_KEY2] = 0.0;
+                    this[AP_TRZON_KEY2] = 0.0;
+                    this[SZEROKOSC_TRZON_KEY2] = 0.0;
                 }
 
 

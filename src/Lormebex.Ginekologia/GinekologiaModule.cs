@@ -9,7 +9,7 @@ namespace Lormebex.Ginekologia
         {
             Control = new GinekologiaControl();
             Data = new GinekologiaDataModule();
-            ((AbstractDataModule)Data).Initialize();
+            Data.Initialize();
         }
         public override void GetData()
         {
@@ -32,7 +32,7 @@ namespace Lormebex.Ginekologia
         {
             try
             {
-                Control host = (Control)(object)control;
+                Control host = control;
                 if (host.Controls != null && host.Controls.Count > 0)
                 {
                     host.Controls[0].Dispose();

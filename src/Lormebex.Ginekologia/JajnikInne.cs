@@ -204,7 +204,7 @@ namespace Lormebex.Ginekologia
             // TorbielY
             //
             TorbielY.AllowFloat = true;
-            ((Control)TorbielY).BackColor = SystemColors.Window;
+            TorbielY.BackColor = SystemColors.Window;
             TorbielY.DefaultBgColor = SystemColors.Window;
             TorbielY.InvalidValueColor = Color.Tomato;
             ((System.Windows.Forms.Control)TorbielY).Location = new Point(152, 0);
@@ -228,7 +228,7 @@ namespace Lormebex.Ginekologia
             // TorbielX
             //
             TorbielX.AllowFloat = true;
-            ((Control)TorbielX).BackColor = SystemColors.Window;
+            TorbielX.BackColor = SystemColors.Window;
             TorbielX.DefaultBgColor = SystemColors.Window;
             TorbielX.InvalidValueColor = Color.Tomato;
             ((System.Windows.Forms.Control)TorbielX).Location = new Point(64, 0);
@@ -285,7 +285,7 @@ namespace Lormebex.Ginekologia
             // Szerokosc
             //
             Szerokosc.AllowFloat = true;
-            ((Control)Szerokosc).BackColor = SystemColors.Window;
+            Szerokosc.BackColor = SystemColors.Window;
             Szerokosc.DefaultBgColor = SystemColors.Window;
             Szerokosc.InvalidValueColor = Color.Tomato;
             ((System.Windows.Forms.Control)Szerokosc).Location = new Point(108, 2);
@@ -505,7 +505,7 @@ namespace Lormebex.Ginekologia
             // CRL
             //
             CRL.AllowFloat = true;
-            ((Control)CRL).BackColor = SystemColors.Window;
+            CRL.BackColor = SystemColors.Window;
             CRL.DefaultBgColor = SystemColors.Window;
             CRL.InvalidValueColor = Color.Tomato;
             ((System.Windows.Forms.Control)CRL).Location = new Point(40, 0);
@@ -618,7 +618,7 @@ namespace Lormebex.Ginekologia
             // SrednicaPecherzyka
             //
             SrednicaPecherzyka.AllowFloat = true;
-            ((Control)SrednicaPecherzyka).BackColor = SystemColors.Window;
+            SrednicaPecherzyka.BackColor = SystemColors.Window;
             SrednicaPecherzyka.DefaultBgColor = SystemColors.Window;
             ((System.Windows.Forms.Control)SrednicaPecherzyka).Font = new Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((System.Byte)(238)));
             SrednicaPecherzyka.InvalidValueColor = Color.Tomato;
