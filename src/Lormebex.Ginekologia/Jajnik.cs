@@ -870,12 +870,10 @@ namespace Lormebex.Ginekologia
 		}
         private void SetObjetosc()
         {
-            double a, b, c;
-            double obj = 0;
-            a = WielkoscX.DoubleValue;
-            b = WielkoscY.DoubleValue;
-            c = WielkoscZ.DoubleValue;
-            obj = 0.524 * a * b * c / 1000;
+            double a = WielkoscX.DoubleValue;
+            double b = WielkoscY.DoubleValue;
+            double c = WielkoscZ.DoubleValue;
+            double obj = 0.524 * a * b * c / 1000;
             Objetosc.Text = obj.ToString("0.##", CultureInfo.InvariantCulture);
         }
         private void WielkoscZ_TextChanged(object sender, System.EventArgs e)

@@ -78,8 +78,7 @@ namespace Lormebex.Ginekologia
             this[PECHERZYK_KEY] = new DataList(typeof(PecherzykDataModule));
             this[STAN_PO_USUNIECIU] = "";
             this[POWIEKSZONY_KEY] = 0;
-            DataList torbieldatalist = new DataList(typeof(TorbielDataModule));
-            this[TORBIEL_KEY] = torbieldatalist;
+            this[TORBIEL_KEY] = new DataList(typeof(TorbielDataModule));
             this[ZMIANA_LITA_KEY] = new DataList(typeof(ZmianaLitaDataModule));
             this[TORBIEL_LITA_KEY] = new DataList(typeof(TorbielDataModule));
             //przeplywy

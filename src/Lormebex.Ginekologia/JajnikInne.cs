@@ -739,10 +739,7 @@ namespace Lormebex.Ginekologia
 
         private void WewnatrzCheck_CheckedChanged(object sender, EventArgs e)
         {
-            Panel panel = WewnatrzPanel;
-            bool enabled;
-            SrednicaPanel.Enabled = enabled = CRLPanel.Enabled = WewnatrzCheck.Checked;
-            panel.Enabled = enabled;
+            WewnatrzPanel.Enabled = SrednicaPanel.Enabled = CRLPanel.Enabled = WewnatrzCheck.Checked;
         }
 
         private void LokalizacjaCheck_CheckedChanged(object sender, EventArgs e)
