@@ -493,7 +493,7 @@ namespace Lormebex.Ginekologia
             this.PecherzykCheckBox.Size = new System.Drawing.Size(128, 24);
             this.PecherzykCheckBox.TabIndex = 0;
             this.PecherzykCheckBox.Text = "Z pęcherzykiem(ami)";
-            this.PecherzykCheckBox.CheckedChanged += new System.EventHandler(this.PecherzykCheckBox_CheckedChanged_1);
+            this.PecherzykCheckBox.CheckedChanged += new System.EventHandler(this.PecherzykCheckBox_CheckedChanged);
             // 
             // WielkoscZ
             // 
@@ -864,7 +864,7 @@ namespace Lormebex.Ginekologia
 			WielkoscX.Enabled=WielkoscY.Enabled=WielkoscZ.Enabled=PecherzykPanel.Enabled=CialkoPanel.Enabled=!PoUsunieciuRadio.Checked && !GuzRadio.Checked;
 		}
 
-		private void PecherzykCheckBox_CheckedChanged_1(object sender, System.EventArgs e)
+		private void PecherzykCheckBox_CheckedChanged(object sender, System.EventArgs e)
 		{
             PecherzykGroup.Enabled = PecherzykSelector.Enabled = PecherzykCheckBox.Checked;
 		}

@@ -376,7 +376,7 @@ namespace Lormebex.Ginekologia
 			this.UnaczynienieCheck.Size = new System.Drawing.Size(88, 24);
 			this.UnaczynienieCheck.TabIndex = 8;
 			this.UnaczynienieCheck.Text = "unaczynienie";
-			this.UnaczynienieCheck.CheckedChanged += new System.EventHandler(this.checkBox6_CheckedChanged);
+			this.UnaczynienieCheck.CheckedChanged += new System.EventHandler(this.UnaczynienieCheck_CheckedChanged);
 			// 
 			// UnaczynieniePanel
 			// 
@@ -450,7 +450,7 @@ namespace Lormebex.Ginekologia
 			this.Srednica.Enabled = SrednicaRadio.Checked;
 		}
 
-		private void checkBox6_CheckedChanged(object sender, System.EventArgs e)
+		private void UnaczynienieCheck_CheckedChanged(object sender, System.EventArgs e)
 		{
 			this.UnaczynieniePanel.Enabled = UnaczynienieCheck.Checked;
 		}
