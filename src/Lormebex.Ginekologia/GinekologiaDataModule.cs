@@ -8,7 +8,7 @@ using Lormebex.Printing;
 namespace Lormebex.Ginekologia
 {
     /// <summary>
-    /// 	Opisuje strukturê przechowywanych danych badania USG narz¹du rodnego kobiety.
+    /// 	Opisuje strukturę przechowywanych danych badania USG narządu rodnego kobiety.
     ///     Przechowuje informacje o trzonie, jajnikach, zatoce Douglasa.
     /// </summary>
     public class GinekologiaDataModule : MainDataModule
@@ -24,12 +24,12 @@ namespace Lormebex.Ginekologia
         public static readonly string LEKARZEKONS = "lekkons";
 
         /// <summary>
-        /// Data ostatniej miesi¹czki
+        /// Data ostatniej miesiączki
         /// </summary>
         public static readonly string OM_KEY = "om";
 
         /// <summary>
-        /// Tekst ostatniej miesi¹czki
+        /// Tekst ostatniej miesiączki
         /// </summary>
         public static readonly string OM_TEXT_KEY = "om_tekst";
 
@@ -44,7 +44,7 @@ namespace Lormebex.Ginekologia
         public static readonly string KSZTALT_KEY = "ksztalt";
 
         /// <summary>
-        /// Dodatkowy komentarz dotycz¹cy kszta³tu trzonu.
+        /// Dodatkowy komentarz dotyczący kształtu trzonu.
         /// </summary>
         public static readonly string KSZTALT_KOMENTARZ_KEY = "ksztalt_kom";
 
@@ -56,53 +56,53 @@ namespace Lormebex.Ginekologia
         public static readonly string BUDOWA_KEY = "bud";
 
         /// <summary>
-        /// Czy s¹ zmiany ?
+        /// Czy są zmiany ?
         /// </summary>
         public static readonly string MIESNIAK_OB_KEY = "miesniak_obecny";
 
         /// <summary>
         /// Zmiany [lista Miesniak]
-        /// Ka¿da zmiana opisana w klasie <see cref="MiesniakDataModule"/>.
+        /// Każda zmiana opisana w klasie <see cref="MiesniakDataModule"/>.
         /// </summary>
         public static readonly string MIESNIAK_KEY = "Miesniak:miesniak";
 
         /// <summary>
-        /// Czy s¹ mieœniaki ?
+        /// Czy są mieśniaki ?
         /// </summary>
         public static readonly string MIESNIAKI_OB_KEY = "miesniaki_obecne";
 
         /// <summary>
-        /// Czy wymiary najwiêkszego miêœniaka zdefiniowane?
+        /// Czy wymiary największego mięśniaka zdefiniowane?
         /// </summary>
         public static readonly string MIESNIAK_NAJWIEKSZY_KEY = "miesn_najw";
 
         /// <summary>
-        /// Czy podany wymiar okreœlaj¹cy wielkoœæ najwiêkszego miêœniaka to œrednica[1] czy wymiary[2].
+        /// Czy podany wymiar określający wielkość największego mięśniaka to średnica[1] czy wymiary[2].
         /// </summary>
         public static readonly string MIESNIAK_WYMIAR_KEY = "miesn_wym";
 
         /// <summary>
-        /// Œrednica najwiêkszego miêœniaka.
+        /// Średnica największego mięśniaka.
         /// </summary>
         public static readonly string MIESNIAK_SREDNICA_KEY = "miesn_sred";
 
         /// <summary>
-        /// Wymiary x najwiêkszego miêœniaka.
+        /// Wymiary x największego mięśniaka.
         /// </summary>
         public static readonly string MIESNIAK_WYMIAR_X_KEY = "miesn_wym_x";
 
         /// <summary>
-        /// Wymiary y najwiêkszego miêœniaka.
+        /// Wymiary y największego mięśniaka.
         /// </summary>
         public static readonly string MIESNIAK_WYMIAR_Y_KEY = "miesn_wym_y";
 
         /// <summary>
-        /// Lokalizacja najwiêkszego miêœniaka.
+        /// Lokalizacja największego mięśniaka.
         /// </summary>
         public static readonly string MIESNIAK_LOKALIZACJA_KEY = "miesn_lok";
 
         /// <summary>
-        /// [Trzon] Oddzielna wzmianka dotycz¹ca trzonu jako odpowiedŸ "inne" w sekcji "Budowa"
+        /// [Trzon] Oddzielna wzmianka dotycząca trzonu jako odpowiedź "inne" w sekcji "Budowa"
         /// </summary>
         public static readonly string INNA_BUDOWA_KEY = "bud_inna";
 
@@ -120,7 +120,7 @@ namespace Lormebex.Ginekologia
         public static readonly string MACICA_USUNIETA_KEY = "mac_usun";
 
         /// <summary>
-        /// [Trzon] Komentarz dotycz¹cy stanu po usuniêciu macicy.
+        /// [Trzon] Komentarz dotyczący stanu po usunięciu macicy.
         /// </summary>
         public static readonly string STAN_PO_USUNIECIU_KEY = "stan_usun";
 
@@ -145,12 +145,12 @@ namespace Lormebex.Ginekologia
         public static readonly string OBJETOSC_KEY2 = "objetosc2";
 
         /// <summary>
-        /// [Trzon] Rodzaj usuniêcia: 1- totalne; 2- subtotalne
+        /// [Trzon] Rodzaj usunięcia: 1- totalne; 2- subtotalne
         /// </summary>
         public static readonly string TOTALNE_KEY = "total";
 
         /// <summary>
-        /// [Trzon] Budowa echogenicznoœci: 1- jednorodna; 2- niejednorodna
+        /// [Trzon] Budowa echogeniczności: 1- jednorodna; 2- niejednorodna
         /// </summary>
         public static readonly string BUDOWA_ECHOGEN_KEY = "bud_echogen";
 
@@ -167,7 +167,7 @@ namespace Lormebex.Ginekologia
         public static readonly string WIElKOSC_RODZ_KEY = "wielkosc_rodz";
 
         /// <summary>
-        /// [Szyjka] Jedna lub wiêcej zmian w szyjce?
+        /// [Szyjka] Jedna lub więcej zmian w szyjce?
         /// </summary>
         public static readonly string ZMIANA_SZYJKI_OB_KEY = "zmiana_szyjki_ob";
 
@@ -177,7 +177,7 @@ namespace Lormebex.Ginekologia
         public static readonly string ZMIANA_SZYJKI_KEY = "ZmianaSzyjki:zmiana_szyjki";
 
         /// <summary>
-        /// [Endometrium] Grubiœæ warstwy endometrium
+        /// [Endometrium] Grubiść warstwy endometrium
         /// </summary>
         public static readonly string GRUBISC_ENDOMETRIUM_KEY = "grub_end";
 
@@ -193,7 +193,7 @@ namespace Lormebex.Ginekologia
         public static readonly string ECHOSTRUKTURA_KEY = "echostrukt";
 
         /// <summary>
-        /// [Endometrium] Je¿eli echostruktura jest inna, to tutaj podaje siê "jak¹".
+        /// [Endometrium] Jeżeli echostruktura jest inna, to tutaj podaje się "jaką".
         /// </summary>
         public static readonly string INNA_ECHOSTRUKTURA_KEY = "inna_echostrukt";
 
@@ -208,7 +208,7 @@ namespace Lormebex.Ginekologia
         public static readonly string PLYN_KEY = "plyn";
 
         /// <summary>
-        /// [Endometrium] Szerokoœæ p³ynu.
+        /// [Endometrium] Szerokość płynu.
         /// </summary>
         public static readonly string PLYN_SZEROKOSC_KEY = "plyn_szer";
 
@@ -258,24 +258,24 @@ namespace Lormebex.Ginekologia
         public static readonly string ENDO_INNE_UNACZYNIENIE_KEY = "endo_inne_unacz";
 
         /// <summary>
-        /// [Endo] Usytuowanie wk³adki [radio]:
+        /// [Endo] Usytuowanie wkładki [radio]:
         /// 1- prawidlowe
         /// 2- nieprawidlowe
         /// </summary>
         public static readonly string WKLADKA_KEY = "wkladka";
 
         /// <summary>
-        /// [Endo] Obecnoœæ wk³adki?
+        /// [Endo] Obecność wkładki?
         /// </summary>
         public static readonly string WKLADKA_CHECK = "wkladk_c";
 
         /// <summary>
-        /// [Endo] nieprawid³owe
+        /// [Endo] nieprawidłowe
         /// </summary>
         public static readonly string WKLADKA_NIE_KEY = "wkladkanp";
 
         /// <summary>
-        /// [Przep³ywy] Komentarz.
+        /// [Przepływy] Komentarz.
         /// </summary>
         public static readonly string PRZEPLYWY_KOMENT = "przep_koment";
 
@@ -305,7 +305,7 @@ namespace Lormebex.Ginekologia
         public static readonly string WYM_Z_KEY = "wymz";
 
         /// <summary>
-        /// [Szyjka] Œluz zaznaczony?
+        /// [Szyjka] Śluz zaznaczony?
         /// </summary>
         public static readonly string SLUZ_OB_KEY = "sluz_ob";
 
@@ -315,12 +315,12 @@ namespace Lormebex.Ginekologia
         public static readonly string POLIP_OB_KEY = "polip_ob";
 
         /// <summary>
-        /// [Szyjka] Wymiary oœ x
+        /// [Szyjka] Wymiary oś x
         /// </summary>
         public static readonly string POLIP_X_KEY = "polip_x";
 
         /// <summary>
-        /// [Szyjka] Wymiary oœ y
+        /// [Szyjka] Wymiary oś y
         /// </summary>
         public static readonly string POLIP_Y_KEY = "polip_y";
 
@@ -395,7 +395,7 @@ namespace Lormebex.Ginekologia
         public static readonly string DOUGLAS_KEY = "douglas";
 
         /// <summary>
-        /// [Miednica]/[Douglas] Jeœli [DOUGLAS_KEY] = 2, to opisuje szerokoœæ wolnego p³ynu.
+        /// [Miednica]/[Douglas] Jeśli [DOUGLAS_KEY] = 2, to opisuje szerokość wolnego płynu.
         /// </summary>
         public static readonly string PLYN_DOUGLAS_SZER_KEY = "plyn_dgl_szer";
 
@@ -405,7 +405,7 @@ namespace Lormebex.Ginekologia
         public static readonly string JAJNIK_DOUGLAS_KEY = "jaj_dgl";
 
         /// <summary>
-        /// [Miednica]/[Douglas] Jeœli [DOUGLAS_KEY] = 4, to komentarz.
+        /// [Miednica]/[Douglas] Jeśli [DOUGLAS_KEY] = 4, to komentarz.
         /// </summary>
         public static readonly string INNE_DOUGLAS_KEY = "inne_dgl";
 
@@ -435,12 +435,12 @@ namespace Lormebex.Ginekologia
         public static readonly string SCIANA_KEY = "pecherz_sciana";
 
         /// <summary>
-        /// [Miednica] Komentarz dla nieprawid³owej œciany pêcherza.
+        /// [Miednica] Komentarz dla nieprawidłowej ściany pęcherza.
         /// </summary>
         public static readonly string SCIANA_N_KEY = "pecherz_sciana_n";
 
         /// <summary>
-        /// [Miednica] Komentarz do pêcherza.
+        /// [Miednica] Komentarz do pęcherza.
         /// </summary>
         public static readonly string PECHERZ_KOMENT_KEY = "pecherz_koment";
 
@@ -473,10 +473,10 @@ namespace Lormebex.Ginekologia
         }
 
         /// <summary>
-        /// 	Nazwa badania per organ/narz¹d 
+        /// 	Nazwa badania per organ/narząd 
         /// </summary>
         /// <returns>
-        /// 	String zawieraj¹cy nazwê badania.
+        /// 	String zawierający nazwę badania.
         /// </returns>
         public override string NazwaBadania()
         {
@@ -607,7 +607,7 @@ namespace Lormebex.Ginekologia
         /// <summary>
         /// Odczytuje dane ze wszystkich wymaganych komponentów wraz z dodatkowymi informaclami.
         /// </summary>
-        /// <param name="control">Kompontent z którego nale¿y odczytaæ dane.</param>
+        /// <param name="control">Kompontent z którego należy odczytać dane.</param>
         public override void GetData(Control control)
         {
             base.GetData(control);
@@ -783,7 +783,7 @@ namespace Lormebex.Ginekologia
         /// <summary>
         /// Wstawia dane do wszystkich wymaganych komponentów i manipuluje dodatkowymi danymi.
         /// </summary>
-        /// <param name="control">Kompontent do którego nale¿y wstawiæ dane.</param>
+        /// <param name="control">Kompontent do którego należy wstawić dane.</param>
         public override void SetData(Control control)
         {
             base.SetData(control);
@@ -947,7 +947,7 @@ namespace Lormebex.Ginekologia
         /// <summary>
         /// Pobieranie danych wynikowych do wydruku.
         /// </summary>
-        /// <param name="render">Obiekt rysuj¹cy w który nale¿y wpisaæ dane.</param>
+        /// <param name="render">Obiekt rysujący w który należy wpisać dane.</param>
         /// <returns>Zmodyfikowany obiekt widoku.</returns>
         public override Render FillRender(Render render)
         {
