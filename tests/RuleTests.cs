@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Ginekologia.Tests
 {
-    /// <summary>The rules, branches and error paths that the jobs rest on.</summary>
+    /// <summary>The rules, branches and error paths that the exam rests on.</summary>
     public class RuleTests : Exam
     {
         [Fact]

@@ -5,8 +5,8 @@ using Xunit;
 
 namespace Ginekologia.Tests
 {
-    /// <summary>One test a job of the exam, driven through the pages as the host shows them.</summary>
-    public class JobTests : Exam
+    /// <summary>One test for each part of the exam, driven through the pages as the host shows them.</summary>
+    public class ExamTests : Exam
     {
         [Fact]
         public void OpenShowsEveryPageWithDefaults()
